@@ -1,0 +1,17 @@
+using UnityEngine;
+
+/// <summary>
+/// The number passed to the native banner and prize calls selects one of nine screen spots,
+/// counting three rows from the top, left to right.
+/// </summary>
+public class AdUnionBannerPos{
+    public const int POS_LEFT_TOP = 0;
+    public const int POS_MID_TOP = 1;
+    public const int POS_RIGHT_TOP = 2;
+	public const int POS_LEFT_MID = 3;
+	public const int POS_MID_MID = 4;
+	public const int POS_MID_RIGHT = 5;
+	public const int POS_LEFT_BOTTOM = 6;
+	public const int POS_MID_BOTTOM = 7;
+	public const int POS_RIGHT_BOTTOM = 8;
+}
