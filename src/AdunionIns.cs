@@ -7,7 +7,7 @@ public class AdunionIns  {
 	}
 
 
-    private static AdunionIns mInstrance = null;
+    private static AdunionIns mInstance = null;
      
     /// <summary>
     /// Created on first use without a lock, so touch it from the main thread only.
@@ -16,11 +16,11 @@ public class AdunionIns  {
     {
         get
         {
-            if (mInstrance == null)
+            if (mInstance == null)
             {
-				mInstrance = new AdunionIns();
+				mInstance = new AdunionIns();
             }
-            return mInstrance;
+            return mInstance;
         }
     }
 
